@@ -628,13 +628,13 @@ namespace Dalvafen.PerfectGrid {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
                 // Delegate += appends. Adding the same handler twice makes it run twice.
-                this.a += value;
+                this.savingItemHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
                 // Delegate -= removes the last matching occurrence. Removing a handler that was
                 // never added does nothing and does not throw.
-                this.a -= value;
+                this.savingItemHandler -= value;
             }
         }
         /// <summary>
@@ -644,11 +644,11 @@ namespace Dalvafen.PerfectGrid {
         public event _DPGridEvents_RemovingItemEventHandler RemovingItem {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.b += value;
+                this.removingItemHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.b -= value;
+                this.removingItemHandler -= value;
             }
         }
         /// <summary>
@@ -658,11 +658,11 @@ namespace Dalvafen.PerfectGrid {
         public event _DPGridEvents_AddingItemEventHandler AddingItem {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.c += value;
+                this.addingItemHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.c -= value;
+                this.addingItemHandler -= value;
             }
         }
         /// <summary>
@@ -672,11 +672,11 @@ namespace Dalvafen.PerfectGrid {
         public event _DPGridEvents_ColWidthChangedEventHandler ColWidthChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.d += value;
+                this.colWidthChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.d -= value;
+                this.colWidthChangedHandler -= value;
             }
         }
         /// <summary>
@@ -688,11 +688,11 @@ namespace Dalvafen.PerfectGrid {
             // will contend with event subscription.
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.f += value;
+                this.rowHeightChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.f -= value;
+                this.rowHeightChangedHandler -= value;
             }
         }
     }

@@ -5,6 +5,7 @@ namespace Dalvafen.PerfectGrid
     using System.Windows.Forms;
     using PGRID2Lib;
     using stdole;
+    using Font = System.Drawing.Font;
 
     public partial class AxPerfectGrid : AxHost
     {

@@ -352,182 +352,182 @@ namespace Dalvafen.PerfectGrid
 			// The null test comes first so that, when the field holds no delegate, the call is
 			// skipped instead of throwing a NullReferenceException. Each Raise method below
 			// follows the same pattern.
-			if (a != null) 
-				a (sender, e);
+			if (savingItemHandler != null) 
+				savingItemHandler (sender, e);
 		}
 
 		internal void RaiseOnRemovingItem (object sender, _DPGridEvents_RemovingItemEvent e)
 		{
-			if (b != null) 
-				b (sender, e);
+			if (removingItemHandler != null) 
+				removingItemHandler (sender, e);
 		}
 
 		internal void RaiseOnAddingItem (object sender, _DPGridEvents_AddingItemEvent e)
 		{
-			if (c != null) 
-				c (sender, e);
+			if (addingItemHandler != null) 
+				addingItemHandler (sender, e);
 		}
 
 		internal void RaiseOnColWidthChanged (object sender, _DPGridEvents_ColWidthChangedEvent e)
 		{
-			if (d != null) 
-				d (sender, e);
+			if (colWidthChangedHandler != null) 
+				colWidthChangedHandler (sender, e);
 		}
 
 		internal void RaiseOnRowHeightChanged (object sender, _DPGridEvents_RowHeightChangedEvent e)
 		{
-			if (f != null) 
-				f (sender, e);
+			if (rowHeightChangedHandler != null) 
+				rowHeightChangedHandler (sender, e);
 		}
 
 		internal void RaiseOnRowMoved (object sender, _DPGridEvents_RowMovedEvent e)
 		{
-			if (g != null) 
-				g (sender, e);
+			if (RowMoved != null) 
+				RowMoved (sender, e);
 		}
 
 		internal void RaiseOnColMoved (object sender, _DPGridEvents_ColMovedEvent e)
 		{
-			if (h != null) 
-				h (sender, e);
+			if (ColMoved != null) 
+				ColMoved (sender, e);
 		}
 
 		internal void RaiseOnChangeSel (object sender, EventArgs e)
 		{
-			if (i != null) 
-				i (sender, e);
+			if (ChangeSel != null) 
+				ChangeSel (sender, e);
 		}
 
 		internal void RaiseOnOutOfRange (object sender, _DPGridEvents_OutOfRangeEvent e)
 		{
-			if (j != null) 
-				j (sender, e);
+			if (OutOfRange != null) 
+				OutOfRange (sender, e);
 		}
 
 		internal void RaiseOnOverMaxLength (object sender, _DPGridEvents_OverMaxLengthEvent e)
 		{
-			if (k != null) 
-				k (sender, e);
+			if (OverMaxLength != null) 
+				OverMaxLength (sender, e);
 		}
 
 		internal void RaiseOnExitKey (object sender, _DPGridEvents_ExitKeyEvent e)
 		{
-			if (l != null) 
-				l (sender, e);
+			if (ExitKey != null) 
+				ExitKey (sender, e);
 		}
 
 		internal void RaiseOnScroll (object sender, EventArgs e)
 		{
-			if (m != null) 
-				m (sender, e);
+			if (Scroll != null) 
+				Scroll (sender, e);
 		}
 
 		internal void RaiseOnChangeValue (object sender, _DPGridEvents_ChangeValueEvent e)
 		{
-			if (n != null) 
-				n (sender, e);
+			if (ChangeValue != null) 
+				ChangeValue (sender, e);
 		}
 
 		internal void RaiseOnChangeText (object sender, _DPGridEvents_ChangeTextEvent e)
 		{
-			if (o != null) 
-				o (sender, e);
+			if (ChangeText != null) 
+				ChangeText (sender, e);
 		}
 
 		internal void RaiseOnCellClick (object sender, _DPGridEvents_CellClickEvent e)
 		{
-			if (p != null) 
-				p (sender, e);
+			if (CellClick != null) 
+				CellClick (sender, e);
 		}
 
 		internal void RaiseOnNonFixedWidthChanged (object sender, EventArgs e)
 		{
-			if (q != null) 
-				q (sender, e);
+			if (NonFixedWidthChanged != null) 
+				NonFixedWidthChanged (sender, e);
 		}
 
 		internal void RaiseOnNonFixedHeightChanged (object sender, EventArgs e)
 		{
-			if (r != null) 
-				r (sender, e);
+			if (NonFixedHeightChanged != null) 
+				NonFixedHeightChanged (sender, e);
 		}
 
 		internal void RaiseOnCellThruStopped (object sender, _DPGridEvents_CellThruStoppedEvent e)
 		{
-			if (s != null) 
-				s (sender, e);
+			if (CellThruStopped != null) 
+				CellThruStopped (sender, e);
 		}
 
 		internal void RaiseOnCellThruStarted (object sender, _DPGridEvents_CellThruStartedEvent e)
 		{
-			if (t != null) 
-				t (sender, e);
+			if (CellThruStarted != null) 
+				CellThruStarted (sender, e);
 		}
 
 		internal void RaiseOnCellLostFocus (object sender, _DPGridEvents_CellLostFocusEvent e)
 		{
-			if (u != null) 
-				u (sender, e);
+			if (CellLostFocus != null) 
+				CellLostFocus (sender, e);
 		}
 
 		internal void RaiseOnCellGotFocus (object sender, _DPGridEvents_CellGotFocusEvent e)
 		{
-			if (v != null) 
-				v (sender, e);
+			if (CellGotFocus != null) 
+				CellGotFocus (sender, e);
 		}
 
 		internal void RaiseOnMouseUpEvent (object sender, _DPGridEvents_MouseUpEvent e)
 		{
-			if (w != null) 
-				w (sender, e);
+			if (MouseUpEvent != null) 
+				MouseUpEvent (sender, e);
 		}
 
 		internal void RaiseOnMouseMoveEvent (object sender, _DPGridEvents_MouseMoveEvent e)
 		{
-			if (z != null) 
-				z (sender, e);
+			if (MouseMoveEvent != null) 
+				MouseMoveEvent (sender, e);
 		}
 
 		internal void RaiseOnMouseDownEvent (object sender, _DPGridEvents_MouseDownEvent e)
 		{
-			if (aa != null) 
-				aa (sender, e);
+			if (MouseDownEvent != null) 
+				MouseDownEvent (sender, e);
 		}
 
 		internal void RaiseOnKeyUpEvent (object sender, _DPGridEvents_KeyUpEvent e)
 		{
-			if (ab != null) 
-				ab (sender, e);
+			if (KeyUpEvent != null) 
+				KeyUpEvent (sender, e);
 		}
 
 		internal void RaiseOnKeyPressEvent (object sender, _DPGridEvents_KeyPressEvent e)
 		{
-			if (ac != null) 
-				ac (sender, e);
+			if (KeyPressEvent != null) 
+				KeyPressEvent (sender, e);
 		}
 
 		internal void RaiseOnKeyDownEvent (object sender, _DPGridEvents_KeyDownEvent e)
 		{
-			if (ad != null) 
-				ad (sender, e);
+			if (KeyDownEvent != null) 
+				KeyDownEvent (sender, e);
 		}
 
 		internal void RaiseOnError (object sender, _DPGridEvents_ErrorEvent e)
 		{
-			if (ae != null) 
-				ae (sender, e);
+			if (Error != null) 
+				Error (sender, e);
 		}
 
 		internal void RaiseOnDblClick (object sender, EventArgs e)
 		{
-			if (af != null) 
-				af (sender, e);
+			if (DblClick != null) 
+				DblClick (sender, e);
 		}
 
 		internal void RaiseOnClickEvent (object sender, EventArgs e)
 		{
-			if (ag != null) 
-				ag (sender, e);
+			if (ClickEvent != null) 
+				ClickEvent (sender, e);
 		}
 	}
 
