@@ -48,12 +48,7 @@ namespace PGRID2Lib
             if (name == "get_ColOfColName" || name == "get_ColOfColID" || name == "get_RowOfRowID")
                 return Find(name.Substring(name.IndexOf("Of") + 2), args[0]);
             if (name.StartsWith("get_"))
-            {
-                object value;
-                if (values.TryGetValue(Key(name.Substring(4), args), out value))
-                    return value;
-                return method.ReturnType.IsValueType ? Activator.CreateInstance(method.ReturnType) : null;
-            }
+                return Stored(Key(name.Substring(4), args), method.ReturnType.IsValueType ? Activator.CreateInstance(method.ReturnType) : null);
             Calls.Add(name + "(" + string.Join(", ", args) + ")");
             short a = args.Length > 0 && args[0] is short ? (short)args[0] : (short)0;
             short b = args.Length > 1 && args[1] is short ? (short)args[1] : (short)0;
@@ -61,19 +56,19 @@ namespace PGRID2Lib
             switch (name)
             {
                 case "AddItem":
-                    values["Items()"] = (short)(items + 1);
+                    values[Key("Items")] = (short)(items + 1);
                     return a >= 0 && a <= items ? a : items;
                 case "AddItems":
-                    values["Items()"] = (short)(items + b);
+                    values[Key("Items")] = (short)(items + b);
                     return b;
                 case "RemoveItem":
                     bool inside = a >= 0 && a < items;
                     if (inside)
-                        values["Items()"] = (short)(items - 1);
+                        values[Key("Items")] = (short)(items - 1);
                     return inside;
                 case "RemoveItems":
                     short removed = a >= 0 && a < items ? (short)Math.Max(0, Math.Min((int)b, items - a)) : (short)0;
-                    values["Items()"] = (short)(items - removed);
+                    values[Key("Items")] = (short)(items - removed);
                     return removed;
                 case "MoveRow":
                 case "MoveCol":
@@ -86,18 +81,18 @@ namespace PGRID2Lib
                     }
                     return moved;
                 case "SelectCell":
-                    values["Row()"] = a;
-                    values["Col()"] = b;
+                    values[Key("Row")] = a;
+                    values[Key("Col")] = b;
                     return a;
                 case "VisibleCell":
-                    values["TopRow()"] = a;
-                    values["LeftCol()"] = b;
+                    values[Key("TopRow")] = a;
+                    values[Key("LeftCol")] = b;
                     return a;
                 case "VisibleRow":
-                    values["TopRow()"] = a;
+                    values[Key("TopRow")] = a;
                     return a;
                 case "VisibleCol":
-                    values["LeftCol()"] = a;
+                    values[Key("LeftCol")] = a;
                     return a;
                 case "DoClick":
                     foreach (var sink in sinks)
@@ -105,7 +100,7 @@ namespace PGRID2Lib
                     return null;
                 case "SaveFile":
                     var rows = Enumerable.Range(b, (short)args[2]).Select(row => string.Join(Delimiter,
-                        Enumerable.Range(0, (short)args[3]).Select(col => values.ContainsKey(Key("CellText", row, col)) ? values[Key("CellText", row, col)] : "")));
+                        Enumerable.Range(0, (short)args[3]).Select(col => Stored(Key("CellText", row, col), ""))));
                     File.WriteAllLines((string)args[0], rows);
                     return args[2];
                 case "LoadFile":
@@ -145,15 +140,21 @@ namespace PGRID2Lib
             return -1;
         }
 
-        private short Short(string property)
+        // The value kept under the key, or the one given when none was set.
+        private object Stored(string key, object unset)
         {
             object value;
-            return values.TryGetValue(property + "()", out value) ? (short)value : (short)0;
+            return values.TryGetValue(key, out value) ? value : unset;
+        }
+
+        private short Short(string property)
+        {
+            return (short)Stored(Key(property), (short)0);
         }
 
         private string Delimiter
         {
-            get { object value; return values.TryGetValue("Delimiter()", out value) ? (string)value : "\t"; }
+            get { return (string)Stored(Key("Delimiter"), "\t"); }
         }
     }
 }
