@@ -31,6 +31,28 @@ namespace Dalvafen.PerfectGrid.Tests
         }
 
         [Fact]
+        public void MovedAddedAndRemovedRowsAndColumnsCarryTheirCells()
+        {
+            var g = new AttachedGrid();
+            g.Grid.Rows = g.Grid.Cols = 10;
+            g.Grid.set_CellText(1, 1, "a");
+            g.Grid.set_ColName(1, "Name");
+            Assert.Equal(3, g.Grid.AddItems(0, 3));
+            Assert.Equal(0, g.Grid.AddItem(0));
+            g.Grid.set_CellText(0, 1, "x");
+            Assert.True(g.Grid.RemoveItem(0));
+            Assert.Null(g.Grid.get_CellText(0, 1));
+            Assert.Equal(2, g.Grid.RemoveItems(0, 2));
+            Assert.Equal("a", g.Grid.get_CellText(2, 1));
+            Assert.True(g.Grid.MoveRow(2, 5, 1));
+            Assert.Equal("a", g.Grid.get_CellText(5, 1));
+            Assert.Null(g.Grid.get_CellText(2, 1));
+            Assert.True(g.Grid.MoveCol(0, 3, 2));
+            Assert.Equal("a", g.Grid.get_CellTextByName(5, "Name"));
+            Assert.Equal(4, g.Grid.get_ColOfColName("Name"));
+        }
+
+        [Fact]
         public void SaveFileThenLoadFileCarriesCellTexts()
         {
             var from = new AttachedGrid();

@@ -47,7 +47,7 @@ namespace GridExample
 
             string path = Path.GetTempFileName();
             grid.Delimiter = ",";
-            Console.WriteLine("SaveFile -> {0}", grid.SaveFile(path, 1, 2, 3, true));
+            Console.WriteLine("SaveFile -> {0}", grid.SaveFile(path, 4, 2, 3, true));
             var copy = new HostedGrid(new PGrid());
             copy.Delimiter = ",";
             Console.WriteLine("LoadFile -> {0}, cell (2,1) {1}", copy.LoadFile(path, 1), copy.get_CellText(2, 1));

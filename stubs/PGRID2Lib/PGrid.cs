@@ -1,8 +1,9 @@
 // Stand-in for the grid ActiveX control itself, the COM server behind PGRID2Lib.IGridDual, which
 // these machines cannot host. GetTransparentProxy() is the control object: one value store answers
-// every property and get_/set_ pair; the grid's operations keep their item count, moves, selection
-// and files; every other call is kept in Calls; Advise connects the sinks that Click, RowMoved and
-// ColMoved are raised on, as the control's connection point does for AxHost.
+// every property and get_/set_ pair; the grid's operations keep their item count, selection and
+// files, and carry the values of rows and columns that are moved, added or removed; every other
+// call is kept in Calls; Advise connects the sinks that Click, RowMoved and ColMoved are raised on,
+// as the control's connection point does for AxHost.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -10,6 +11,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
+using System.Text.RegularExpressions;
 
 namespace PGRID2Lib
 {
@@ -56,24 +58,39 @@ namespace PGRID2Lib
             switch (name)
             {
                 case "AddItem":
+                    short added = a >= 0 && a <= items ? a : items;
+                    Renumber(true, i => i >= added ? i + 1 : i);
                     values[Key("Items")] = (short)(items + 1);
-                    return a >= 0 && a <= items ? a : items;
+                    return added;
                 case "AddItems":
+                    Renumber(true, i => i >= a ? i + b : i);
                     values[Key("Items")] = (short)(items + b);
                     return b;
                 case "RemoveItem":
                     bool inside = a >= 0 && a < items;
                     if (inside)
+                    {
+                        Renumber(true, i => i == a ? -1 : i > a ? i - 1 : i);
                         values[Key("Items")] = (short)(items - 1);
+                    }
                     return inside;
                 case "RemoveItems":
                     short removed = a >= 0 && a < items ? (short)Math.Max(0, Math.Min((int)b, items - a)) : (short)0;
+                    Renumber(true, i => i < a ? i : i < a + removed ? -1 : i - removed);
                     values[Key("Items")] = (short)(items - removed);
                     return removed;
                 case "MoveRow":
                 case "MoveCol":
                     short count = (short)args[2], size = Short(name == "MoveRow" ? "Rows" : "Cols");
                     bool moved = count > 0 && a >= 0 && b >= 0 && a + count <= size && b + count <= size;
+                    if (moved)
+                        Renumber(name == "MoveRow", i =>
+                        {
+                            if (i >= a && i < a + count)
+                                return b + i - a;
+                            int rest = i >= a + count ? i - count : i;
+                            return rest >= b ? rest + count : rest;
+                        });
                     for (int i = 0; moved && i < sinks.Count; i++)
                     {
                         if (name == "MoveRow") sinks[i].RowMoved(a, b, count);
@@ -114,6 +131,27 @@ namespace PGRID2Lib
                     return (short)lines.Length;
             }
             return null;
+        }
+
+        // Gives every cell value, and every Row… (or Col…) value, the row (or column) that the map
+        // sends its own to, as the grid carries whole rows and columns along; -1 drops the value.
+        private void Renumber(bool rows, Func<int, int> map)
+        {
+            var renumbered = new Dictionary<string, object>();
+            foreach (string key in values.Keys.ToList())
+            {
+                Match match = Regex.Match(key, @"^(\w+)\((\d+)(?:,(\d+))?\)$");
+                bool cell = match.Groups[3].Success;
+                if (!match.Success || !cell && !match.Groups[1].Value.StartsWith(rows ? "Row" : "Col"))
+                    continue;
+                Group at = cell && !rows ? match.Groups[3] : match.Groups[2];
+                int index = map(int.Parse(at.Value));
+                if (index >= 0)
+                    renumbered[key.Substring(0, at.Index) + index + key.Substring(at.Index + at.Length)] = values[key];
+                values.Remove(key);
+            }
+            foreach (var pair in renumbered)
+                values[pair.Key] = pair.Value;
         }
 
         // The ByName and ByID forms reach the cell of the column that carries that name or ID, and a
